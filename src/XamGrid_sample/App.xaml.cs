@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace XamGrid_sample
+{
+    public partial class App : Application
+    {
+    }
+}
