@@ -1,3 +1,10 @@
+using System.Data.Metadata.Edm;
+using System.Data.Objects.DataClasses;
+
+[assembly: EdmSchemaAttribute()]
+[assembly: EdmRelationshipAttribute("DataAccess", "OrderItem", "Order", RelationshipMultiplicity.One, typeof(XamGrid_sample.Data.Order), "Item", RelationshipMultiplicity.Many, typeof(XamGrid_sample.Data.Item), true)]
+[assembly: EdmRelationshipAttribute("DataAccess", "ItemDelivery", "Item", RelationshipMultiplicity.One, typeof(XamGrid_sample.Data.Item), "Delivery", RelationshipMultiplicity.Many, typeof(XamGrid_sample.Data.Delivery), true)]
+
 namespace XamGrid_sample.Data
 {
     using System.Data.Objects;
